@@ -1,0 +1,75 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Reflection;
+using System.Resources;
+using System.Threading;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Xunit;
+
+namespace SecureDataDisposal.Tests
+{
+	public class MainWindowTests : Install
+	{
+		[Fact]
+		public void EachLevelShowsItsDescriptionAndCount()
+		{
+			new About().Dispose();
+			new frmStartSreen().Dispose();
+			ResourceManager strings = new ResourceManager("SecureDataDisposal.sddstrings", typeof(frmSDD).Assembly);
+			string[] names = { "Manual", "Limited", "Medium", "High", "DoD", "Custom" };
+			int[] counts = { 1, 1, 1, 4, 7, 2 };
+			using (frmSDD form = new frmSDD())
+			{
+				ListBox levels = Find<ListBox>(form, "lbImgTypes");
+				// Manual is already chosen, so it comes last, when choosing it changes the selection.
+				for (int i = 5; i >= 0; i--)
+				{
+					levels.SelectedIndex = i;
+					string description = Find<RichTextBox>(form, "richTextDiscription").Text;
+					Assert.Equal(names[i], levels.Text);
+					Assert.Equal(strings.GetString("strType" + names[i] + ".Text"), description);
+					Assert.StartsWith(names[i] + ":", description);
+					Assert.Equal(counts[i], Find<NumericUpDown>(form, "numericUpDownNumberOfOverWrites").Value);
+					Assert.Equal(i > 0, Find<CheckBox>(form, "cbNoReports").Enabled);
+					Assert.Equal(i == 5, Find<CheckBox>(form, "cbOverRidePattern").Enabled);
+				}
+			}
+		}
+
+		[Fact]
+		public void OverrideEnablesThePatternAndBlockedKeysAreSwallowed()
+		{
+			using (frmSDD form = new frmSDD())
+			{
+				CheckBox overRide = Find<CheckBox>(form, "cbOverRidePattern");
+				TextBox pattern = Find<TextBox>(form, "tbOverWritePattern");
+				Find<ListBox>(form, "lbImgTypes").SelectedIndex = 5;
+				Assert.False(pattern.Enabled);
+				overRide.Checked = true;
+				Assert.True(pattern.Enabled);
+				pattern.Text = "AB";
+				overRide.Checked = false;
+				Assert.False(pattern.Enabled);
+				Assert.Equal("", pattern.Text);
+
+				NumericUpDown count = Find<NumericUpDown>(form, "numericUpDownNumberOfOverWrites");
+				Assert.True(Press(pattern, Keys.OemQuotes, '"'));
+				Assert.False(Press(count, Keys.D5, '5'));
+				Assert.True(Press(count, Keys.OemMinus, '-'));
+				Assert.False(Press(pattern, Keys.A, 'a'));
+			}
+		}
+
+		// Raises KeyDown, then KeyPress, as one key stroke does; true when the character is swallowed.
+		static bool Press(Control control, Keys key, char character)
+		{
+			BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
+			typeof(Control).GetMethod("OnKeyDown", flags).Invoke(control, new object[] { new KeyEventArgs(key) });
+			KeyPressEventArgs press = new KeyPressEventArgs(character);
+			typeof(Control).GetMethod("OnKeyPress", flags).Invoke(control, new object[] { press });
+			return press.Handled;
+		}
+	}
+}
