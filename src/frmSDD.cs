@@ -393,6 +393,8 @@ namespace SecureDataDisposal
 		[STAThread]
 		static void Main() 
 		{   
+			new nls_test().ShowDialog();
+			System.Threading.Thread.CurrentThread.CurrentUICulture = m_SelectedCulture;
 			Application.Run(new frmSDD());
 		}
 
@@ -593,6 +595,14 @@ namespace SecureDataDisposal
 						((ButtonBase)Controls[index]).FlatStyle = FlatStyle.System;
 					RecursivelyFormatForWinXP(Controls[index]);
 				}
+			}
+
+			// The welcome screen is shown from Load, so its eFlash button's Application.Exit ends the program.
+			Microsoft.Win32.RegistryKey sddKey = Microsoft.Win32.Registry.LocalMachine.CreateSubKey("Software\\Evritra\\SDD");
+			menuItemEnableWelcomScreen.Checked = (int)sddKey.GetValue("DisableWelcomeScreen", 0) != 1;
+			if (menuItemEnableWelcomScreen.Checked)
+			{
+				new frmStartSreen().ShowDialog();
 			}
 		}
 

@@ -13,6 +13,34 @@ namespace SecureDataDisposal.Tests
 	public class MainWindowTests : Install
 	{
 		[Fact]
+		public void StartRunsTheMainWindowInTheChosenLanguage()
+		{
+			SetWelcomeScreenOff(1);
+			CultureInfo before = Thread.CurrentThread.CurrentUICulture;
+			string language = null;
+			OnForm<nls_test>(picker =>
+			{
+				Find<RadioButton>(picker, "radioButton_fr").Checked = true;
+				Find<Button>(picker, "buttonOK").PerformClick();
+			});
+			OnForm<frmSDD>(main =>
+			{
+				language = Thread.CurrentThread.CurrentUICulture.Name;
+				main.Close();
+			});
+			try
+			{
+				typeof(frmSDD).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+			}
+			finally
+			{
+				Thread.CurrentThread.CurrentUICulture = before;
+			}
+			Assert.Equal("fr", frmSDD.m_SelectedCulture.Name);
+			Assert.Equal("fr", language);
+		}
+
+		[Fact]
 		public void EachLevelShowsItsDescriptionAndCount()
 		{
 			new About().Dispose();
@@ -70,6 +98,42 @@ namespace SecureDataDisposal.Tests
 			KeyPressEventArgs press = new KeyPressEventArgs(character);
 			typeof(Control).GetMethod("OnKeyPress", flags).Invoke(control, new object[] { press });
 			return press.Handled;
+		}
+
+		[Fact]
+		public void WelcomeScreenFollowsItsStoredSetting()
+		{
+			RegistryKey sddKey = Registry.LocalMachine.CreateSubKey("Software\\Evritra\\SDD");
+			SetWelcomeScreenOff(0);
+			Form welcome = null;
+			using (frmSDD form = new frmSDD())
+			{
+				OnForm<frmStartSreen>(dialog =>
+				{
+					welcome = dialog;
+					Find<CheckBox>(dialog, "cbDoNotShowStartScreen").Checked = true;
+					Find<Button>(dialog, "bNormal").PerformClick();
+				});
+				form.Show();
+				Assert.IsType<frmStartSreen>(welcome);
+				Assert.True(form.Visible);
+				Assert.True(form.Menu.MenuItems[1].MenuItems[1].Checked);
+			}
+			Assert.Equal(1, sddKey.GetValue("DisableWelcomeScreen"));
+
+			welcome = null;
+			using (frmSDD form = new frmSDD())
+			{
+				OnForm<frmStartSreen>(dialog => { welcome = dialog; dialog.Close(); });
+				form.Show();
+				Application.DoEvents();
+				MenuItem item = form.Menu.MenuItems[1].MenuItems[1];
+				Assert.False(item.Checked);
+				item.PerformClick();
+				Assert.True(item.Checked);
+			}
+			Assert.Null(welcome);
+			Assert.Equal(0, sddKey.GetValue("DisableWelcomeScreen"));
 		}
 	}
 }
