@@ -25,5 +25,23 @@ namespace SecureDataDisposal.Tests
 			Assert.Contains("SET PATTERN=", lines);
 			Assert.DoesNotContain("SET PATON=1", lines);
 		}
+
+		[Fact]
+		public void BaseImageReturnsOneWhenDriveACannotBeWritten()
+		{
+			// A file where drive A:'s folder belongs makes SDDBASE.EXE fail.
+			File.WriteAllText("a:", "");
+			Assert.Equal(1, new BootDiskBuilder().BaseImage());
+		}
+
+		[Fact]
+		public void RunPostBuildProcessCopiesTheFileToDriveA()
+		{
+			Directory.CreateDirectory("a:");
+			File.WriteAllText("report.txt", "Asset: PC-7");
+			new BootDiskBuilder().RunPostBuildProcess("report.txt");
+			WaitFor("a:/report.txt");
+			Assert.Equal("Asset: PC-7", File.ReadAllText("a:/report.txt"));
+		}
 	}
 }

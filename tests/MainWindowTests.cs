@@ -101,6 +101,41 @@ namespace SecureDataDisposal.Tests
 		}
 
 		[Fact]
+		public void BuildWritesTheChosenOptionsAndUserFieldsToDriveA()
+		{
+			SetWelcomeScreenOff(1);
+			using (frmSDD form = new frmSDD())
+			{
+				form.Show();
+				ListBox levels = Find<ListBox>(form, "lbImgTypes");
+				Button build = Find<Button>(form, "btnBuildFloppy");
+
+				// A blank pattern with the pattern box on gives a warning and builds nothing.
+				levels.SelectedIndex = 5;
+				Find<CheckBox>(form, "cbOverRidePattern").Checked = true;
+				OnForm<Form>(warning => warning.Close(), form);
+				build.PerformClick();
+				Assert.False(Directory.Exists("a:"));
+				Assert.False(File.Exists("auto/autoexec.bat"));
+
+				OnForm<frmUserFields>(fields =>
+				{
+					Find<TextBox>(fields, "tbUserFields").Text = "Asset: PC-7";
+					Find<Button>(fields, "buttonOK").PerformClick();
+				});
+				Find<Button>(form, "buttonUserDefinedFields").PerformClick();
+				levels.SelectedIndex = 1;
+				Find<CheckBox>(form, "cbNoReports").Checked = true;
+				build.PerformClick();
+			}
+			string autoexec = File.ReadAllText("a:/autoexec.bat");
+			Assert.Contains("SET SDDLVL=Limited", autoexec);
+			Assert.Contains("SET REPORT=NO", autoexec);
+			Assert.Equal(File.ReadAllText("auto/AutoSDD.bat"), File.ReadAllText("a:/AutoSDD.bat"));
+			Assert.Equal(new[] { "Asset: PC-7" }, File.ReadAllLines("a:/reports/report.txt"));
+		}
+
+		[Fact]
 		public void WelcomeScreenFollowsItsStoredSetting()
 		{
 			RegistryKey sddKey = Registry.LocalMachine.CreateSubKey("Software\\Evritra\\SDD");
@@ -134,6 +169,17 @@ namespace SecureDataDisposal.Tests
 			}
 			Assert.Null(welcome);
 			Assert.Equal(0, sddKey.GetValue("DisableWelcomeScreen"));
+		}
+
+		[Fact]
+		public void ScrubNowStartsTheEraserInItsFolder()
+		{
+			using (frmSDD form = new frmSDD())
+			{
+				form.Menu.MenuItems[1].MenuItems[0].PerformClick();
+			}
+			WaitFor("eFlash/eraser.log");
+			Assert.Contains(Path.Combine(Environment.CurrentDirectory, "eFlash"), File.ReadAllText("eFlash/eraser.log"));
 		}
 	}
 }
