@@ -597,12 +597,17 @@ namespace SecureDataDisposal
 				}
 			}
 
-			// The welcome screen is shown from Load, so its eFlash button's Application.Exit ends the program.
+			// The welcome screen is shown once the main window's message loop runs, so its eFlash
+			// button's Application.Exit ends the program cleanly. Its "do not show" box sets the menu check.
 			Microsoft.Win32.RegistryKey sddKey = Microsoft.Win32.Registry.LocalMachine.CreateSubKey("Software\\Evritra\\SDD");
 			menuItemEnableWelcomScreen.Checked = (int)sddKey.GetValue("DisableWelcomeScreen", 0) != 1;
 			if (menuItemEnableWelcomScreen.Checked)
 			{
-				new frmStartSreen().ShowDialog();
+				BeginInvoke(new MethodInvoker(delegate
+				{
+					new frmStartSreen().ShowDialog();
+					menuItemEnableWelcomScreen.Checked = (int)sddKey.GetValue("DisableWelcomeScreen", 0) != 1;
+				}));
 			}
 		}
 

@@ -150,9 +150,10 @@ namespace SecureDataDisposal.Tests
 					Find<Button>(dialog, "bNormal").PerformClick();
 				});
 				form.Show();
+				Application.DoEvents();
 				Assert.IsType<frmStartSreen>(welcome);
 				Assert.True(form.Visible);
-				Assert.True(form.Menu.MenuItems[1].MenuItems[1].Checked);
+				Assert.False(form.Menu.MenuItems[1].MenuItems[1].Checked);
 			}
 			Assert.Equal(1, sddKey.GetValue("DisableWelcomeScreen"));
 
