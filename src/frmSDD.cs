@@ -269,6 +269,7 @@ namespace SecureDataDisposal
 			{
 				string strMessage = manResources.GetString("strErrMsgDiskCreation.Text");
 				MessageBox.Show(strMessage, manResources.GetString("strErrMsgTargetNotFound.Text"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
 			}
 	  
 			// AUTOEXEC:  this also handles logic for promting for overwrites
@@ -584,7 +585,7 @@ namespace SecureDataDisposal
 			//On winXP with XP style manifest, the Windows XP manifest sets FlatStyle.System as default while the form is instantiated
 			//So we have to set FlatStyle with event Form.Load or set to FlatStyle.Standard after InitializeComponent()
 			//Check platform
-			if(Environment.OSVersion.Version.Major > 4 & Environment.OSVersion.Version.Minor > 0
+			if(Environment.OSVersion.Version >= new Version(5, 1)
 				& File.Exists(Application.ExecutablePath + ".manifest"))
 			{
 				//Iterate through controls
@@ -599,14 +600,14 @@ namespace SecureDataDisposal
 
 			// The welcome screen is shown once the main window's message loop runs, so its eFlash
 			// button's Application.Exit ends the program cleanly. Its "do not show" box sets the menu check.
-			Microsoft.Win32.RegistryKey sddKey = Microsoft.Win32.Registry.LocalMachine.CreateSubKey("Software\\Evritra\\SDD");
-			menuItemEnableWelcomScreen.Checked = (int)sddKey.GetValue("DisableWelcomeScreen", 0) != 1;
+			// Reading needs no write access, and a missing key reads as 0.
+			menuItemEnableWelcomScreen.Checked = (int)(Microsoft.Win32.Registry.GetValue("HKEY_LOCAL_MACHINE\\Software\\Evritra\\SDD", "DisableWelcomeScreen", 0) ?? 0) != 1;
 			if (menuItemEnableWelcomScreen.Checked)
 			{
 				BeginInvoke(new MethodInvoker(delegate
 				{
 					new frmStartSreen().ShowDialog();
-					menuItemEnableWelcomScreen.Checked = (int)sddKey.GetValue("DisableWelcomeScreen", 0) != 1;
+					menuItemEnableWelcomScreen.Checked = (int)(Microsoft.Win32.Registry.GetValue("HKEY_LOCAL_MACHINE\\Software\\Evritra\\SDD", "DisableWelcomeScreen", 0) ?? 0) != 1;
 				}));
 			}
 		}
@@ -643,22 +644,33 @@ namespace SecureDataDisposal
 
 		private void menuItemEnableWelcomScreen_Click(object sender, System.EventArgs e)
 		{
-			// This needs write access under HKLM. OpenSubKey returns null when the key does not
-			// exist.
-			Microsoft.Win32.RegistryKey sddKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\Evritra\\SDD", true);
-			// The meaning is inverted: a checked item means the welcome screen is on, so
-			// unchecking it writes DisableWelcomeScreen = 1.
-			if (menuItemEnableWelcomScreen.Checked == true)
+			// This needs write access under HKLM. CreateSubKey makes the key when it does not
+			// exist. The check changes only once the value is written; without the rights an
+			// error is shown and both stay as they were.
+			try
 			{
-				menuItemEnableWelcomScreen.Checked = false;
-				sddKey.SetValue("DisableWelcomeScreen", 1);
-				return;
-			}
+				using (Microsoft.Win32.RegistryKey sddKey = Microsoft.Win32.Registry.LocalMachine.CreateSubKey("Software\\Evritra\\SDD"))
+				{
+					// The meaning is inverted: a checked item means the welcome screen is on, so
+					// unchecking it writes DisableWelcomeScreen = 1.
+					if (menuItemEnableWelcomScreen.Checked == true)
+					{
+						sddKey.SetValue("DisableWelcomeScreen", 1);
+						menuItemEnableWelcomScreen.Checked = false;
+						return;
+					}
 
-			if (menuItemEnableWelcomScreen.Checked == false)
+					if (menuItemEnableWelcomScreen.Checked == false)
+					{
+						sddKey.SetValue("DisableWelcomeScreen", 0);
+						menuItemEnableWelcomScreen.Checked = true;
+					}
+				}
+			}
+			catch
 			{
-				menuItemEnableWelcomScreen.Checked = true;
-				sddKey.SetValue("DisableWelcomeScreen", 0);
+				ResourceManager manResources = new ResourceManager("SecureDataDisposal.sddstrings", Assembly.GetExecutingAssembly());
+				MessageBox.Show(manResources.GetString("strErrMsgSaveSetting.Text"), manResources.GetString("strErr.Text"), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 	}

@@ -210,10 +210,18 @@ namespace SecureDataDisposal
 		{
 			if(cbDoNotShowStartScreen.Checked  == true)
 			{
-				// The key must already exist, and writing under LocalMachine needs administrative
-				// rights. The value 1 is what keeps the screen off on later runs.
-				RegistryKey key = Registry.LocalMachine.OpenSubKey("Software\\Evritra\\SDD", true);
-				key.SetValue("DisableWelcomeScreen", 1); 
+				// CreateSubKey makes the key when it does not exist. Writing under LocalMachine needs
+				// administrative rights; without them an error is shown and the screen still closes.
+				// The value 1 is what keeps the screen off on later runs.
+				try
+				{
+					using (RegistryKey key = Registry.LocalMachine.CreateSubKey("Software\\Evritra\\SDD"))
+						key.SetValue("DisableWelcomeScreen", 1); 
+				}
+				catch
+				{
+					MessageBox.Show(new ResourceManager("SecureDataDisposal.sddstrings", GetType().Assembly).GetString("strErrMsgSaveSetting.Text"), "SDD", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				}
 			}
 
 			this.Close();
@@ -223,8 +231,15 @@ namespace SecureDataDisposal
 		{
 			if(cbDoNotShowStartScreen.Checked  == true)
 			{
-				RegistryKey key = Registry.LocalMachine.OpenSubKey("Software\\Evritra\\SDD", true);
-				key.SetValue("DisableWelcomeScreen", 1); 
+				try
+				{
+					using (RegistryKey key = Registry.LocalMachine.CreateSubKey("Software\\Evritra\\SDD"))
+						key.SetValue("DisableWelcomeScreen", 1); 
+				}
+				catch
+				{
+					MessageBox.Show(new ResourceManager("SecureDataDisposal.sddstrings", GetType().Assembly).GetString("strErrMsgSaveSetting.Text"), "SDD", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				}
 			}
 
 			// The subfolder is found from the current directory, not from the executable's folder.
@@ -242,7 +257,7 @@ namespace SecureDataDisposal
 		{
 			//-- Set form elements for XP
 			//4, 0-Windows 95; 4, 10-Windows 98; 4,90- Windows Me;4, 0 -Windows NT 4.0; 5, 0-Windows 2000; 5, 1- Windows XP
-			if((Environment.OSVersion.Version.Major > 4 & Environment.OSVersion.Version.Minor > 0) & File.Exists(Application.ExecutablePath + ".manifest"))
+			if(Environment.OSVersion.Version >= new Version(5, 1) & File.Exists(Application.ExecutablePath + ".manifest"))
 			{
 				// This runs only when a manifest sits beside the executable. FlatStyle.System lets
 				// the OS draw the buttons with the theme.

@@ -133,12 +133,25 @@ namespace SecureDataDisposal.Tests
 			Assert.Contains("SET REPORT=NO", autoexec);
 			Assert.Equal(File.ReadAllText("auto/AutoSDD.bat"), File.ReadAllText("a:/AutoSDD.bat"));
 			Assert.Equal(new[] { "Asset: PC-7" }, File.ReadAllLines("a:/reports/report.txt"));
+
+			// When SDDBASE.EXE cannot be started, the build stops at its error and drive A: keeps its files.
+			string path = Environment.GetEnvironmentVariable("PATH");
+			Environment.SetEnvironmentVariable("PATH", path.Substring(path.IndexOf(':') + 1));
+			using (frmSDD form = new frmSDD())
+			{
+				form.Show();
+				Find<ListBox>(form, "lbImgTypes").SelectedIndex = 2;
+				OnForm<Form>(error => error.Close(), form);
+				Find<Button>(form, "btnBuildFloppy").PerformClick();
+			}
+			Environment.SetEnvironmentVariable("PATH", path);
+			Assert.Contains("SET SDDLVL=Limited", File.ReadAllText("a:/autoexec.bat"));
 		}
 
 		[Fact]
 		public void WelcomeScreenFollowsItsStoredSetting()
 		{
-			RegistryKey sddKey = Registry.LocalMachine.CreateSubKey("Software\\Evritra\\SDD");
+			string key = "HKEY_LOCAL_MACHINE\\Software\\Evritra\\SDD";
 			SetWelcomeScreenOff(0);
 			Form welcome = null;
 			using (frmSDD form = new frmSDD())
@@ -155,7 +168,7 @@ namespace SecureDataDisposal.Tests
 				Assert.True(form.Visible);
 				Assert.False(form.Menu.MenuItems[1].MenuItems[1].Checked);
 			}
-			Assert.Equal(1, sddKey.GetValue("DisableWelcomeScreen"));
+			Assert.Equal(1, Registry.GetValue(key, "DisableWelcomeScreen", null));
 
 			welcome = null;
 			using (frmSDD form = new frmSDD())
@@ -169,7 +182,24 @@ namespace SecureDataDisposal.Tests
 				Assert.True(item.Checked);
 			}
 			Assert.Null(welcome);
-			Assert.Equal(0, sddKey.GetValue("DisableWelcomeScreen"));
+			Assert.Equal(0, Registry.GetValue(key, "DisableWelcomeScreen", null));
+
+			// A missing key is made by the first write, from the welcome screen or the menu.
+			Registry.LocalMachine.DeleteSubKeyTree("Software\\Evritra\\SDD");
+			using (frmStartSreen dialog = new frmStartSreen())
+			{
+				dialog.Show();
+				Find<CheckBox>(dialog, "cbDoNotShowStartScreen").Checked = true;
+				Find<Button>(dialog, "bNormal").PerformClick();
+			}
+			Assert.Equal(1, Registry.GetValue(key, "DisableWelcomeScreen", null));
+			Registry.LocalMachine.DeleteSubKeyTree("Software\\Evritra\\SDD");
+			using (frmSDD form = new frmSDD())
+			{
+				MenuItem item = form.Menu.MenuItems[1].MenuItems[1];
+				item.PerformClick();
+				Assert.Equal(item.Checked ? 0 : 1, Registry.GetValue(key, "DisableWelcomeScreen", null));
+			}
 		}
 
 		[Fact]
