@@ -601,13 +601,17 @@ namespace SecureDataDisposal
 			// The welcome screen is shown once the main window's message loop runs, so its eFlash
 			// button's Application.Exit ends the program cleanly. Its "do not show" box sets the menu check.
 			// Reading needs no write access, and a missing key reads as 0.
-			menuItemEnableWelcomScreen.Checked = (int)(Microsoft.Win32.Registry.GetValue("HKEY_LOCAL_MACHINE\\Software\\Evritra\\SDD", "DisableWelcomeScreen", 0) ?? 0) != 1;
+			MethodInvoker readSetting = delegate
+			{
+				menuItemEnableWelcomScreen.Checked = (int)(Microsoft.Win32.Registry.GetValue("HKEY_LOCAL_MACHINE\\Software\\Evritra\\SDD", "DisableWelcomeScreen", 0) ?? 0) != 1;
+			};
+			readSetting();
 			if (menuItemEnableWelcomScreen.Checked)
 			{
 				BeginInvoke(new MethodInvoker(delegate
 				{
 					new frmStartSreen().ShowDialog();
-					menuItemEnableWelcomScreen.Checked = (int)(Microsoft.Win32.Registry.GetValue("HKEY_LOCAL_MACHINE\\Software\\Evritra\\SDD", "DisableWelcomeScreen", 0) ?? 0) != 1;
+					readSetting();
 				}));
 			}
 		}

@@ -210,36 +210,35 @@ namespace SecureDataDisposal
 		{
 			if(cbDoNotShowStartScreen.Checked  == true)
 			{
-				// CreateSubKey makes the key when it does not exist. Writing under LocalMachine needs
-				// administrative rights; without them an error is shown and the screen still closes.
-				// The value 1 is what keeps the screen off on later runs.
-				try
-				{
-					using (RegistryKey key = Registry.LocalMachine.CreateSubKey("Software\\Evritra\\SDD"))
-						key.SetValue("DisableWelcomeScreen", 1); 
-				}
-				catch
-				{
-					MessageBox.Show(new ResourceManager("SecureDataDisposal.sddstrings", GetType().Assembly).GetString("strErrMsgSaveSetting.Text"), "SDD", MessageBoxButtons.OK, MessageBoxIcon.Error);
-				}
+				SaveDoNotShow();
 			}
 
 			this.Close();
+		}
+
+		/// <summary>
+		/// CreateSubKey makes the key when it does not exist. Writing under LocalMachine needs
+		/// administrative rights; without them an error is shown and the caller goes on.
+		/// The value 1 is what keeps the screen off on later runs.
+		/// </summary>
+		private void SaveDoNotShow()
+		{
+			try
+			{
+				using (RegistryKey key = Registry.LocalMachine.CreateSubKey("Software\\Evritra\\SDD"))
+					key.SetValue("DisableWelcomeScreen", 1);
+			}
+			catch
+			{
+				MessageBox.Show(new ResourceManager("SecureDataDisposal.sddstrings", GetType().Assembly).GetString("strErrMsgSaveSetting.Text"), "SDD", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
 		}
 
 		private void bStarteFlash_Click(object sender, System.EventArgs e)
 		{
 			if(cbDoNotShowStartScreen.Checked  == true)
 			{
-				try
-				{
-					using (RegistryKey key = Registry.LocalMachine.CreateSubKey("Software\\Evritra\\SDD"))
-						key.SetValue("DisableWelcomeScreen", 1); 
-				}
-				catch
-				{
-					MessageBox.Show(new ResourceManager("SecureDataDisposal.sddstrings", GetType().Assembly).GetString("strErrMsgSaveSetting.Text"), "SDD", MessageBoxButtons.OK, MessageBoxIcon.Error);
-				}
+				SaveDoNotShow();
 			}
 
 			// The subfolder is found from the current directory, not from the executable's folder.
