@@ -43,16 +43,16 @@ namespace SecureDataDisposal
 		private System.Windows.Forms.MenuItem menuItemEnableWelcomScreen;
 
 		/// <summary>
-		/// Select the target of the Disk Ara value 
+		/// Builds the disk type from the chosen wipe level and options
 		/// </summary>
 		/// <returns>SDDDiskType</returns>
-		private SDDDiskType SelectARDI()
+		private SDDDiskType SelectDiskType()
 		{
 
 			// Only the Custom branch sets NumberOfOverwrites and OverwritePattern, so other levels
 			// keep the SDDDiskType defaults. With no selection (index -1) no case matches and the
 			// object is returned untouched.
-			SDDDiskType ardi = new SDDDiskType();
+			SDDDiskType diskType = new SDDDiskType();
 			
 			// Indexes 0 to 5 follow the item order that the designer loads into lbImgTypes, and
 			// they become SDDLevel 0 to 5. Reordering the list changes the level that is written.
@@ -61,153 +61,153 @@ namespace SecureDataDisposal
 				case 0:
 	  
 					// No SD Activity
-  					ardi.SDDLevel = 0;									
+  					diskType.SDDLevel = 0;									
 					break;
 				      
 				case 1:  
 					// Limited
- 					ardi.SDDLevel = 1;
+ 					diskType.SDDLevel = 1;
 
 					// Scrub signature Parameter DisableSignature
 					if (cbNoScrubSignature.Checked == false) 
 					{ 
-						ardi.DisableSignature = 0;
+						diskType.DisableSignature = 0;
 					}
 
 					if (cbNoScrubSignature.Checked == true) 
 					{ 
-						ardi.DisableSignature = 1;
+						diskType.DisableSignature = 1;
 					}
 	
 					// Report Parameter DisableReport
 					if (cbNoReports.Checked == false) 
 					{ 
-						ardi.DisableReport = 0;
+						diskType.DisableReport = 0;
 					}
 
 					if (cbNoReports.Checked == true) 
 					{ 
-						ardi.DisableReport = 1;
+						diskType.DisableReport = 1;
 					}
 					break;
 
 				case 2:
 					// Medium
-					ardi.SDDLevel = 2;
+					diskType.SDDLevel = 2;
 					
 					// Scrub signature Parameter DisableSignature
 					if (cbNoScrubSignature.Checked == false) 
 					{ 
-						ardi.DisableSignature = 0;
+						diskType.DisableSignature = 0;
 					}
 
 					if (cbNoScrubSignature.Checked == true) 
 					{ 
-						ardi.DisableSignature = 1;
+						diskType.DisableSignature = 1;
 					}
 	
 					// Report Parameter DisableReport
 					if (cbNoReports.Checked == false) 
 					{ 
-						ardi.DisableReport = 0;
+						diskType.DisableReport = 0;
 					}
 
 					if (cbNoReports.Checked == true) 
 					{ 
-						ardi.DisableReport = 1;
+						diskType.DisableReport = 1;
 					}
 					break;
 
 				case 3:
 					// Medium Plus (US Govs High Mark)
-					ardi.SDDLevel = 3;
+					diskType.SDDLevel = 3;
 
 					// Scrub signature Parameter DisableSignature
 					if (cbNoScrubSignature.Checked == false) 
 					{ 
-						ardi.DisableSignature = 0;
+						diskType.DisableSignature = 0;
 					}
 
 					if (cbNoScrubSignature.Checked == true) 
 					{ 
-						ardi.DisableSignature = 1;
+						diskType.DisableSignature = 1;
 					}
 	
 					// Report Parameter DisableReport
 					if (cbNoReports.Checked == false) 
 					{ 
-						ardi.DisableReport = 0;
+						diskType.DisableReport = 0;
 					}
 
 					if (cbNoReports.Checked == true) 
 					{ 
-						ardi.DisableReport = 1;
+						diskType.DisableReport = 1;
 					}
 					break;
 
 				case 4:
 						
 					// DoD Standard
-					ardi.SDDLevel = 4;
+					diskType.SDDLevel = 4;
 
 					// Scrub signature Parameter DisableSignature
 					if (cbNoScrubSignature.Checked == false) 
 					{ 
-						ardi.DisableSignature = 0;
+						diskType.DisableSignature = 0;
 					}
 
 					if (cbNoScrubSignature.Checked == true) 
 					{ 
-						ardi.DisableSignature = 1;
+						diskType.DisableSignature = 1;
 					}
 	
 					// Report Parameter DisableReport
 					if (cbNoReports.Checked == false) 
 					{ 
-						ardi.DisableReport = 0;
+						diskType.DisableReport = 0;
 					}
 
 					if (cbNoReports.Checked == true) 
 					{ 
-						ardi.DisableReport = 1;
+						diskType.DisableReport = 1;
 					}
 					break;
 
 				case 5:   
 					// Custom
-   					ardi.SDDLevel = 5;
+   					diskType.SDDLevel = 5;
 
 					// Scrub signature Parameter DisableSignature
 					if (cbNoScrubSignature.Checked == false) 
 					{ 
-						ardi.DisableSignature = 0;
+						diskType.DisableSignature = 0;
 					}
 
 					if (cbNoScrubSignature.Checked == true) 
 					{ 
-						ardi.DisableSignature = 1;
+						diskType.DisableSignature = 1;
 					}
 	
 					// Report Parameter DisableReport
 					if (cbNoReports.Checked == false) 
 					{ 
-						ardi.DisableReport = 0;
+						diskType.DisableReport = 0;
 					}
 
 					if (cbNoReports.Checked == true) 
 					{ 
-						ardi.DisableReport = 1;
+						diskType.DisableReport = 1;
 					}
  
 					// # of overwrites
-					ardi.NumberOfOverwrites = (int)numericUpDownNumberOfOverWrites.Value;
+					diskType.NumberOfOverwrites = (int)numericUpDownNumberOfOverWrites.Value;
 				
 					// Pattern to use when overwriting
-					ardi.OverwritePattern = tbOverWritePattern.Text.ToString();
+					diskType.OverwritePattern = tbOverWritePattern.Text.ToString();
 					break;  
 			}
 
-			return (ardi);
+			return (diskType);
 		}
 		
 		/// <summary>
@@ -231,11 +231,11 @@ namespace SecureDataDisposal
 		{
 			
 			ResourceManager manResources = new ResourceManager("SecureDataDisposal.sddstrings", Assembly.GetExecutingAssembly()); 
-			BootDiskBuilder baseLibrary = new BootDiskBuilder();
+			BootDiskBuilder diskBuilder = new BootDiskBuilder();
 			
-			SDDDiskType ardi = new SDDDiskType();
+			SDDDiskType diskType = new SDDDiskType();
 
-			ardi = SelectARDI();
+			diskType = SelectDiskType();
 			
 			if (cbDebug.Checked)
 			{
@@ -258,7 +258,7 @@ namespace SecureDataDisposal
 				//				needed for this application
 				if (cbDebug.Checked == false) // don't create boot diskette when running in Debug mode.
 				{
-					if (baseLibrary.BaseImage() != 0)
+					if (diskBuilder.BaseImage() != 0)
 					{
 						MessageBox.Show(manResources.GetString("strErrMsgBaseImage.Text"), manResources.GetString("strErr.Text"), MessageBoxButtons.OK, MessageBoxIcon.Error);
 						return;
@@ -273,19 +273,19 @@ namespace SecureDataDisposal
 			}
 	  
 			// AUTOEXEC:  this also handles logic for promting for overwrites
-			if (ardi.SDDLevel > 0)
+			if (diskType.SDDLevel > 0)
 			{
 				// create the batch file containing the cmd line and option switches for the physical disk activity			
-				ardi.BuildAutoExecBat();
+				diskType.BuildAutoExecBat();
 				// Debug mode still builds the batch file and only skips copying files to the disk.
 				if (cbDebug.Checked == false)
-					baseLibrary.MoveAutoFiles();
+					diskBuilder.MoveAutoFiles();
 			}
 
 			// MOVE REPORT LOG FILE TO B DRIVE
 			//  if turned on, this goes to the boot disk. 
 			if (cbDebug.Checked == false)
-				baseLibrary.MoveReportFile();
+				diskBuilder.MoveReportFile();
 			
 			resetSDDFormData();
 			return;
@@ -374,9 +374,9 @@ namespace SecureDataDisposal
 			// Required for Windows Form Designer support
 			//
 			InitializeComponent();
-			Form slashForm = new splash();
+			Form splashForm = new splash();
 			// The splash is modal, so the constructor and the main window wait until it is closed.
-			slashForm.ShowDialog();
+			splashForm.ShowDialog();
 
 			ResourceManager manResources = new ResourceManager("SecureDataDisposal.sddstrings", Assembly.GetExecutingAssembly());         
 			// SelectedIndex is set to 0 before the change handler is attached, so the handler does
