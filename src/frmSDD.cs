@@ -203,7 +203,7 @@ namespace SecureDataDisposal
 					diskType.NumberOfOverwrites = (int)numericUpDownNumberOfOverWrites.Value;
 				
 					// Pattern to use when overwriting
-					diskType.OverwritePattern = tbOverWritePattern.Text.ToString();
+					diskType.OverwritePattern = tbOverWritePattern.Text;
 					break;  
 			}
 
@@ -233,9 +233,7 @@ namespace SecureDataDisposal
 			ResourceManager manResources = new ResourceManager("SecureDataDisposal.sddstrings", Assembly.GetExecutingAssembly()); 
 			BootDiskBuilder diskBuilder = new BootDiskBuilder();
 			
-			SDDDiskType diskType = new SDDDiskType();
-
-			diskType = SelectDiskType();
+			SDDDiskType diskType = SelectDiskType();
 			
 			if (cbDebug.Checked)
 			{
@@ -309,7 +307,7 @@ namespace SecureDataDisposal
 			// CultureInfo converts to its Name, such as "fr-CA". Lookup order is
 			// SDDHelp_fr-CA.htm, then SDDHelp_fr.htm, then SDDHelp.htm. The last name is used
 			// without checking that it exists.
-			sFileName =  "SDDHelp_" + CultureInfo.CurrentCulture + ".htm"; ;
+			sFileName =  "SDDHelp_" + CultureInfo.CurrentCulture + ".htm";
 			// If the file is not found, then use the name without culture info
 
 			if (!File.Exists(sWorkingDir + "\\" + sFileName))
